@@ -124,5 +124,47 @@ namespace CCubeX4
         public virtual extern void FilterGridByFact([In, MarshalAs(UnmanagedType.Interface)] IGridDim Dim, [In] int Col, [In] int Row, [In] double Value, [In] int FilterFlags);
         [DispId(0x9e)]
         public virtual extern void ExportToPDF([In, MarshalAs(UnmanagedType.BStr)] string FileName);
+        /// <summary>
+        /// The grid's events; the runtime serves them through IContourGridEvents_EventProvider.
+        /// </summary>
+        public virtual extern event IContourGridEvents_OnFactCellEnterEventHandler OnFactCellEnter;
+        public virtual extern event IContourGridEvents_OnMicrocubeLoadedEventHandler OnMicrocubeLoaded;
+        public virtual extern event IContourGridEvents_OnErrorLoadingMicrocubeEventHandler OnErrorLoadingMicrocube;
+        public virtual extern event IContourGridEvents_OnContextPopupEventHandler OnContextPopup;
+        public virtual extern event IContourGridEvents_OnDimTitleClickEventHandler OnDimTitleClick;
+        public virtual extern event IContourGridEvents_OnDimTitleDblClickEventHandler OnDimTitleDblClick;
+        public virtual extern event IContourGridEvents_OnBeforeOpenSearchFormEventHandler OnBeforeOpenSearchForm;
+        public virtual extern event IContourGridEvents_BeforeOpenEventHandler BeforeOpen;
+        public virtual extern event IContourGridEvents_AfterOpenEventHandler AfterOpen;
+        public virtual extern event IContourGridEvents_BeforeCloseEventHandler BeforeClose;
+        public virtual extern event IContourGridEvents_AfterCloseEventHandler AfterClose;
+        public virtual extern event IContourGridEvents_OnLoadCubeEventHandler OnLoadCube;
+        public virtual extern event IContourGridEvents_OnCubeLoadedEventHandler OnCubeLoaded;
+        public virtual extern event IContourGridEvents_OnActionWaitStartEventHandler OnActionWaitStart;
+        public virtual extern event IContourGridEvents_OnActionWaitFinishEventHandler OnActionWaitFinish;
+        public virtual extern event IContourGridEvents_OnLayoutChangedEventHandler OnLayoutChanged;
+        public virtual extern event IContourGridEvents_OnBeforeOpenFilterEventHandler OnBeforeOpenFilter;
+        public virtual extern event IContourGridEvents_OnBeforeOpenFactsEventHandler OnBeforeOpenFacts;
+        public virtual extern event IContourGridEvents_OnDimValueClickEventHandler OnDimValueClick;
+        public virtual extern event IContourGridEvents_OnDimValueDblClickEventHandler OnDimValueDblClick;
+        public virtual extern event IContourGridEvents_OnClickEventHandler OnClick;
+        public virtual extern event IContourGridEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IContourGridEvents_OnFactCellClickEventHandler OnFactCellClick;
+        public virtual extern event IContourGridEvents_OnFactCellDblClickEventHandler OnFactCellDblClick;
+        public virtual extern event IContourGridEvents_BeforeMoveDimensionEventHandler BeforeMoveDimension;
+        public virtual extern event IContourGridEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event IContourGridEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event IContourGridEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event IContourGridEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event IContourGridEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event IContourGridEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event IContourGridEvents_AfterMoveDimensionEventHandler AfterMoveDimension;
+        public virtual extern event IContourGridEvents_OnFilteredEventHandler OnFiltered;
+        public virtual extern event IContourGridEvents_OnFactStateChangedEventHandler OnFactStateChanged;
+        public virtual extern event IContourGridEvents_OnErrorLoadingCubeEventHandler OnErrorLoadingCube;
+        public virtual extern event IContourGridEvents_OnDimMappingEventHandler OnDimMapping;
+        public virtual extern event IContourGridEvents_OnFactHeadingClickEventHandler OnFactHeadingClick;
+        public virtual extern event IContourGridEvents_OnFactHeadingDblClickEventHandler OnFactHeadingDblClick;
+        public virtual extern event IContourGridEvents_OnExceptionEventHandler OnException;
     }
 }

@@ -2670,5 +2670,47 @@ namespace CCubeX4
         {
             System.GC.SuppressFinalize(this);
         }
+        /// <summary>
+        /// Joins each event of IContourGridEvents_Event to its add and remove methods above.
+        /// </summary>
+        event IContourGridEvents_OnFactCellEnterEventHandler IContourGridEvents_Event.OnFactCellEnter { add { this.add_OnFactCellEnter(value); } remove { this.remove_OnFactCellEnter(value); } }
+        event IContourGridEvents_OnMicrocubeLoadedEventHandler IContourGridEvents_Event.OnMicrocubeLoaded { add { this.add_OnMicrocubeLoaded(value); } remove { this.remove_OnMicrocubeLoaded(value); } }
+        event IContourGridEvents_OnErrorLoadingMicrocubeEventHandler IContourGridEvents_Event.OnErrorLoadingMicrocube { add { this.add_OnErrorLoadingMicrocube(value); } remove { this.remove_OnErrorLoadingMicrocube(value); } }
+        event IContourGridEvents_OnContextPopupEventHandler IContourGridEvents_Event.OnContextPopup { add { this.add_OnContextPopup(value); } remove { this.remove_OnContextPopup(value); } }
+        event IContourGridEvents_OnDimTitleClickEventHandler IContourGridEvents_Event.OnDimTitleClick { add { this.add_OnDimTitleClick(value); } remove { this.remove_OnDimTitleClick(value); } }
+        event IContourGridEvents_OnDimTitleDblClickEventHandler IContourGridEvents_Event.OnDimTitleDblClick { add { this.add_OnDimTitleDblClick(value); } remove { this.remove_OnDimTitleDblClick(value); } }
+        event IContourGridEvents_OnBeforeOpenSearchFormEventHandler IContourGridEvents_Event.OnBeforeOpenSearchForm { add { this.add_OnBeforeOpenSearchForm(value); } remove { this.remove_OnBeforeOpenSearchForm(value); } }
+        event IContourGridEvents_BeforeOpenEventHandler IContourGridEvents_Event.BeforeOpen { add { this.add_BeforeOpen(value); } remove { this.remove_BeforeOpen(value); } }
+        event IContourGridEvents_AfterOpenEventHandler IContourGridEvents_Event.AfterOpen { add { this.add_AfterOpen(value); } remove { this.remove_AfterOpen(value); } }
+        event IContourGridEvents_BeforeCloseEventHandler IContourGridEvents_Event.BeforeClose { add { this.add_BeforeClose(value); } remove { this.remove_BeforeClose(value); } }
+        event IContourGridEvents_AfterCloseEventHandler IContourGridEvents_Event.AfterClose { add { this.add_AfterClose(value); } remove { this.remove_AfterClose(value); } }
+        event IContourGridEvents_OnLoadCubeEventHandler IContourGridEvents_Event.OnLoadCube { add { this.add_OnLoadCube(value); } remove { this.remove_OnLoadCube(value); } }
+        event IContourGridEvents_OnCubeLoadedEventHandler IContourGridEvents_Event.OnCubeLoaded { add { this.add_OnCubeLoaded(value); } remove { this.remove_OnCubeLoaded(value); } }
+        event IContourGridEvents_OnActionWaitStartEventHandler IContourGridEvents_Event.OnActionWaitStart { add { this.add_OnActionWaitStart(value); } remove { this.remove_OnActionWaitStart(value); } }
+        event IContourGridEvents_OnActionWaitFinishEventHandler IContourGridEvents_Event.OnActionWaitFinish { add { this.add_OnActionWaitFinish(value); } remove { this.remove_OnActionWaitFinish(value); } }
+        event IContourGridEvents_OnLayoutChangedEventHandler IContourGridEvents_Event.OnLayoutChanged { add { this.add_OnLayoutChanged(value); } remove { this.remove_OnLayoutChanged(value); } }
+        event IContourGridEvents_OnBeforeOpenFilterEventHandler IContourGridEvents_Event.OnBeforeOpenFilter { add { this.add_OnBeforeOpenFilter(value); } remove { this.remove_OnBeforeOpenFilter(value); } }
+        event IContourGridEvents_OnBeforeOpenFactsEventHandler IContourGridEvents_Event.OnBeforeOpenFacts { add { this.add_OnBeforeOpenFacts(value); } remove { this.remove_OnBeforeOpenFacts(value); } }
+        event IContourGridEvents_OnDimValueClickEventHandler IContourGridEvents_Event.OnDimValueClick { add { this.add_OnDimValueClick(value); } remove { this.remove_OnDimValueClick(value); } }
+        event IContourGridEvents_OnDimValueDblClickEventHandler IContourGridEvents_Event.OnDimValueDblClick { add { this.add_OnDimValueDblClick(value); } remove { this.remove_OnDimValueDblClick(value); } }
+        event IContourGridEvents_OnClickEventHandler IContourGridEvents_Event.OnClick { add { this.add_OnClick(value); } remove { this.remove_OnClick(value); } }
+        event IContourGridEvents_OnDblClickEventHandler IContourGridEvents_Event.OnDblClick { add { this.add_OnDblClick(value); } remove { this.remove_OnDblClick(value); } }
+        event IContourGridEvents_OnFactCellClickEventHandler IContourGridEvents_Event.OnFactCellClick { add { this.add_OnFactCellClick(value); } remove { this.remove_OnFactCellClick(value); } }
+        event IContourGridEvents_OnFactCellDblClickEventHandler IContourGridEvents_Event.OnFactCellDblClick { add { this.add_OnFactCellDblClick(value); } remove { this.remove_OnFactCellDblClick(value); } }
+        event IContourGridEvents_BeforeMoveDimensionEventHandler IContourGridEvents_Event.BeforeMoveDimension { add { this.add_BeforeMoveDimension(value); } remove { this.remove_BeforeMoveDimension(value); } }
+        event IContourGridEvents_MouseDownEventHandler IContourGridEvents_Event.MouseDown { add { this.add_MouseDown(value); } remove { this.remove_MouseDown(value); } }
+        event IContourGridEvents_MouseMoveEventHandler IContourGridEvents_Event.MouseMove { add { this.add_MouseMove(value); } remove { this.remove_MouseMove(value); } }
+        event IContourGridEvents_MouseUpEventHandler IContourGridEvents_Event.MouseUp { add { this.add_MouseUp(value); } remove { this.remove_MouseUp(value); } }
+        event IContourGridEvents_KeyDownEventHandler IContourGridEvents_Event.KeyDown { add { this.add_KeyDown(value); } remove { this.remove_KeyDown(value); } }
+        event IContourGridEvents_KeyPressEventHandler IContourGridEvents_Event.KeyPress { add { this.add_KeyPress(value); } remove { this.remove_KeyPress(value); } }
+        event IContourGridEvents_KeyUpEventHandler IContourGridEvents_Event.KeyUp { add { this.add_KeyUp(value); } remove { this.remove_KeyUp(value); } }
+        event IContourGridEvents_AfterMoveDimensionEventHandler IContourGridEvents_Event.AfterMoveDimension { add { this.add_AfterMoveDimension(value); } remove { this.remove_AfterMoveDimension(value); } }
+        event IContourGridEvents_OnFilteredEventHandler IContourGridEvents_Event.OnFiltered { add { this.add_OnFiltered(value); } remove { this.remove_OnFiltered(value); } }
+        event IContourGridEvents_OnFactStateChangedEventHandler IContourGridEvents_Event.OnFactStateChanged { add { this.add_OnFactStateChanged(value); } remove { this.remove_OnFactStateChanged(value); } }
+        event IContourGridEvents_OnErrorLoadingCubeEventHandler IContourGridEvents_Event.OnErrorLoadingCube { add { this.add_OnErrorLoadingCube(value); } remove { this.remove_OnErrorLoadingCube(value); } }
+        event IContourGridEvents_OnDimMappingEventHandler IContourGridEvents_Event.OnDimMapping { add { this.add_OnDimMapping(value); } remove { this.remove_OnDimMapping(value); } }
+        event IContourGridEvents_OnFactHeadingClickEventHandler IContourGridEvents_Event.OnFactHeadingClick { add { this.add_OnFactHeadingClick(value); } remove { this.remove_OnFactHeadingClick(value); } }
+        event IContourGridEvents_OnFactHeadingDblClickEventHandler IContourGridEvents_Event.OnFactHeadingDblClick { add { this.add_OnFactHeadingDblClick(value); } remove { this.remove_OnFactHeadingDblClick(value); } }
+        event IContourGridEvents_OnExceptionEventHandler IContourGridEvents_Event.OnException { add { this.add_OnException(value); } remove { this.remove_OnException(value); } }
     }
 }
