@@ -4,7 +4,7 @@ namespace CCubeX4
     /// Maps the control's COM connection point onto .NET event add and remove methods. Every
     /// handler, whatever its event, gets its own sink helper and its own Advise cookie. All helpers
     /// share one list and one connection point, which is looked up on the first add and released
-    /// when the last helper of any event is removed.
+    /// when the last helper of any event is removed or the provider is disposed.
     /// </summary>
     internal sealed class IContourGridEvents_EventProvider : IContourGridEvents_Event, System.IDisposable
     {
@@ -2663,11 +2663,29 @@ namespace CCubeX4
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         /// <summary>
-        /// Only suppresses finalization. Registered helpers stay advised until they are removed
-        /// through the remove methods.
+        /// Unadvises every registered helper and releases the connection point, as the last remove
+        /// does, so a later add connects again. Then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    foreach (IContourGridEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
         /// <summary>

@@ -52,6 +52,18 @@ namespace CCubeX4.Tests
         }
 
         [Fact]
+        public void DisposingTheEventsUnadvisesEveryHandlerAndReleasesTheConnectionPoint()
+        {
+            grid.Events.OnClick += () => calls.Add("click");
+            grid.Events.KeyDown += (key, shift) => calls.Add("key");
+            ((System.IDisposable)grid.Events).Dispose();
+
+            Assert.Equal(0, grid.AdvisedSinks);
+            grid.Events.OnClick += () => calls.Add("click");
+            Assert.Equal(2, grid.ConnectionPointLookups);
+        }
+
+        [Fact]
         public void AHandlerAddedTwiceRunsTwiceAndTheEarliestGoesFirstOnRemove()
         {
             IContourGridEvents_OnClickEventHandler first = () => calls.Add("first");
