@@ -31,13 +31,12 @@ namespace CCubeX4
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pICP = null;
-            // Passed to FindConnectionPoint as the ID of the event interface to connect to. The
-            // Guid byte-array constructor requires exactly 16 bytes.
-            System.Guid tmp = new System.Guid(new byte[] { 212, 130, 192, 93, 131, 156, 187, 65, 144, 133, 150, 104, 83, 211, 117, 85 });
+            // Passed to FindConnectionPoint as the ID of the event interface to connect to.
+            System.Guid eventInterfaceId = typeof(IContourGridEvents).GUID;
             // A failing HRESULT comes back as an exception here. m_ConnectionPoint then stays null
             // and the list is not recreated, so the next add tries the lookup again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pICP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out pICP);
+            this.m_ConnectionPoint = pICP;
             // Created only after the lookup succeeds, so both fields become non-null together.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
