@@ -8,12 +8,12 @@ namespace CCubeX4
     #region Interfaces
 
     /// <summary>
-    /// TypeLibType 0x1040 marks the interface as dual and dispatchable, so members can be bound by
+    /// The TypeLibType flags mark the interface as dual and dispatchable, so members can be bound by
     /// vtable slot or by DispId; both must stay consistent with the native type library.
     /// </summary>
     [Guid("B85FD874-9949-4E22-8AA4-BCF214B943E2")]
     [ComImport]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICalcFormula
     {
         [DispId(1)]
@@ -60,7 +60,7 @@ namespace CCubeX4
 
     [Guid("24E71891-2C0D-4E95-AB40-286DCD594415")]
     [ComImport]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICalcFunction
     {
         /// <summary>
@@ -88,7 +88,7 @@ namespace CCubeX4
 
     [Guid("8108558F-EC82-4150-A6A1-85699215293A")]
     [ComImport]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICalcFunctions : System.Collections.IEnumerable
     {
         /// <summary>
@@ -97,7 +97,7 @@ namespace CCubeX4
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
@@ -141,7 +141,7 @@ namespace CCubeX4
 
     [Guid("8656E922-72DA-4A23-95DA-AEDEDA7731D9")]
     [ComImport]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICalcResult
     {
         [DispId(1)]
@@ -171,7 +171,7 @@ namespace CCubeX4
 
     [Guid("DAE4858F-224D-4748-9C37-D2A45B11C6EC")]
     [ComImport]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICellTypeStyleRule : IStyleRule
     {
         /// <summary>
@@ -266,14 +266,14 @@ namespace CCubeX4
         [DispId(43)]
         TxCollapseStates AllowCollapsed
         {
-            // TypeLibFunc 0x40 marks these accessors as hidden in the type library; they remain
+            // TypeLibFunc FHidden marks these accessors as hidden in the type library; they remain
             // callable from managed code.
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(43)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(43)]
             [param: In]
             set;
@@ -283,12 +283,12 @@ namespace CCubeX4
         TxCollapseStates DisallowCollapsed
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(44)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(44)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -296,7 +296,7 @@ namespace CCubeX4
 
     [Guid("D05CCC7D-38B1-414D-B305-538217BBAE08")]
     [ComImport]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IComparatorStyleRule : ICellTypeStyleRule
     {
         /// <summary>
@@ -389,12 +389,12 @@ namespace CCubeX4
         TxCollapseStates AllowCollapsed
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(43)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(43)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -403,11 +403,11 @@ namespace CCubeX4
         TxCollapseStates DisallowCollapsed
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(44)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(44)]
             [param: In]
             set;

@@ -4,13 +4,13 @@ namespace CCubeX4 {
     /// <summary>
     /// Member order in every ComImport interface here fixes its vtable slots, so reordering,
     /// inserting or removing a member shifts every later call onto the wrong native method.
-    /// TypeLibType 4160 is 0x1000 | 0x40 (dispatchable and dual), so each member can be reached
+    /// TypeLibType FDual | FDispatchable (dual and dispatchable), so each member can be reached
     /// both through the vtable and through IDispatch by its DispId.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1FB9A081-329C-42FD-A1D5-3BDA10B0D195")]
     [System.Reflection.DefaultMemberAttribute("Left")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IContourRect {
         
         /// <summary>
@@ -51,7 +51,7 @@ namespace CCubeX4 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F7376F53-FFC8-4727-A3D5-9130BAE04F20")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IContourStatusTexts {
         
         /// <summary>
@@ -227,7 +227,7 @@ namespace CCubeX4 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9F413D91-70E9-4780-AA4C-DF532488BD95")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IContourStyle {
         
         [System.Runtime.InteropServices.DispIdAttribute(16)]
@@ -394,12 +394,12 @@ namespace CCubeX4 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4EE0916E-BF9B-4E33-B47D-13F7FCAF5F02")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IContourStyleHolder : System.Collections.IEnumerable {
         
         /// <summary>
         /// DispId -4 is DISPID_NEWENUM. The custom marshaler wraps the native IEnumVARIANT as a
-        /// .NET IEnumerator, and TypeLibFunc 1 marks the method restricted, as the enumerator
+        /// .NET IEnumerator, and TypeLibFunc FRestricted marks the method restricted, as the enumerator
         /// member usually is. The "new" modifier hides IEnumerable.GetEnumerator so that this
         /// declaration fills the vtable slot.
         /// </summary>
@@ -407,7 +407,7 @@ namespace CCubeX4 {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -483,7 +483,7 @@ namespace CCubeX4 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D0D17581-6269-4F58-BF65-B7EAE25A8D7C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IContourStylesheet : IExtendedAttributes {
         
         /// <summary>

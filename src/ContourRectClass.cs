@@ -7,7 +7,7 @@ namespace CCubeX4
     /// <summary>
     /// DefaultMember makes Left the default member for late-bound callers.
     /// </summary>
-    [ComImport, TypeLibType((short)2), ClassInterface(ClassInterfaceType.None), DefaultMember("Left"), Guid("92679343-7DB2-4274-8889-FC46766E7ACA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), DefaultMember("Left"), Guid("92679343-7DB2-4274-8889-FC46766E7ACA")]
     public class ContourRectClass : IContourRect, ContourRect
     {
         [DispId(7)]

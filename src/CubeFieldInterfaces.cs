@@ -9,14 +9,14 @@ namespace CCubeX4 {
     /// Collection of cube dimensions. Members are called straight on the COM object, so their order
     /// must stay as the type library lays them out.
     /// </summary>
-    [ComImport, Guid("BCF29DE0-DE72-4E5D-834F-483AC45D870B"), TypeLibType(4160)]
+    [ComImport, Guid("BCF29DE0-DE72-4E5D-834F-483AC45D870B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICubeDims : IEnumerable {
         /// <summary>
         /// DispId -4 is the COM enumerator slot (DISPID_NEWENUM); the custom marshaler wraps the
-        /// native IEnumVARIANT so foreach works over the dimensions. TypeLibFunc(1) marks it
+        /// native IEnumVARIANT so foreach works over the dimensions. TypeLibFunc FRestricted marks it
         /// restricted, hidden from script browsers.
         /// </summary>
-        [TypeLibFunc(1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(1)]
         int Count { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -44,7 +44,7 @@ namespace CCubeX4 {
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         void Clear();
     }
-    [ComImport, Guid("FB996BBC-1F96-475C-BE79-75BE7C964D09"), TypeLibType(0x1040)]
+    [ComImport, Guid("FB996BBC-1F96-475C-BE79-75BE7C964D09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICubeField : IField {
         /// <summary>
         /// Every inherited member is declared again with new and the same DispId, because a
@@ -84,7 +84,7 @@ namespace CCubeX4 {
     /// Repeats all ICubeField members ahead of its own so the vtable layout stays the same as the
     /// base; members added here must go after Active.
     /// </summary>
-    [ComImport, TypeLibType(0x1040), Guid("FCFA86B9-A9A2-4383-99B2-5804F7255051")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("FCFA86B9-A9A2-4383-99B2-5804F7255051")]
     public interface ICubeFact : ICubeField {
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
         new bool HasExtendedAttributes();
@@ -138,9 +138,9 @@ namespace CCubeX4 {
     /// <summary>
     /// Collection of measures; Add with no algorithm given sums values.
     /// </summary>
-    [ComImport, TypeLibType(0x1040), Guid("8BB09B52-DC92-471A-A777-B9A6234EC5A9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8BB09B52-DC92-471A-A777-B9A6234EC5A9")]
     public interface ICubeFacts : IEnumerable {
-        [DispId(-4), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(1)]
         int Count { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -170,9 +170,9 @@ namespace CCubeX4 {
     /// Read-only view of fields. Items come back as ICubeField, so a measure has to be cast to
     /// ICubeFact to reach its algorithm members.
     /// </summary>
-    [ComImport, TypeLibType(0x1040), Guid("657F633C-DE37-4F9E-99C2-588EABBFDE8A")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("657F633C-DE37-4F9E-99C2-588EABBFDE8A")]
     public interface ICubeFields : IEnumerable {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(1)]
         int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
@@ -185,7 +185,7 @@ namespace CCubeX4 {
     /// Loads rows into the cube: fill fields by index with the Set methods, then call Push to
     /// commit the row. ResetRecord clears the current row, and Clear empties what has been loaded.
     /// </summary>
-    [ComImport, Guid("75F4F85D-86A3-4446-9D81-4D7F3009E1F9"), TypeLibType(0x1040)]
+    [ComImport, Guid("75F4F85D-86A3-4446-9D81-4D7F3009E1F9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICubeFeeder {
         [DispId(0)]
         bool IsEmpty { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; }

@@ -1,12 +1,12 @@
 namespace CCubeX4
 {
     /// <summary>
-    /// TypeLibType 4160 combines the Dual (64) and Dispatchable (4096) flags, so the interface is
+    /// TypeLibType combines the FDual and FDispatchable flags, so the interface is
     /// callable both through its vtable and through IDispatch. Member order must stay as declared,
     /// because the vtable slots follow it.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("B666F93A-AD36-4156-9C9B-3B05E1D892C3")]
     public interface ICubeFooter : CCubeX4.IGridElementStyle
     {
@@ -154,7 +154,7 @@ namespace CCubeX4
     /// The header inherits every footer member and adds AboveTitle at DispId 48.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("2F3E3816-70B0-42AB-975D-521E2A369EB6")]
     public interface ICubeHeader : CCubeX4.ICubeFooter
     {
@@ -296,7 +296,7 @@ namespace CCubeX4
     /// Text band members. Its own members use DispIds 35 and 36.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("FBB04669-2500-4130-9C80-6E89F46B04E9")]
     public interface IDimFilterSettings : CCubeX4.IGridElementStyle
     {
@@ -388,7 +388,7 @@ namespace CCubeX4
     /// changes the others through this interface.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("6FC3BF3B-675B-471B-B468-F673F8388401")]
     public interface IDimOptions
     {
@@ -437,16 +437,16 @@ namespace CCubeX4
     /// through DISPID_NEWENUM (-4), and the custom marshaler wraps the native IEnumVARIANT.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("8C6FE2D4-0AEF-4C83-8983-98509F6F0F5B")]
     public interface IDimValues : System.Collections.IEnumerable
     {
         /// <summary>
-        /// TypeLibFunc 1 is FRestricted, which hides this member from scripting browsers. DispId -4
+        /// TypeLibFunc FRestricted hides this member from scripting browsers. DispId -4
         /// must not change, because late-bound enumeration looks it up by that exact value.
         /// </summary>
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
@@ -491,7 +491,7 @@ namespace CCubeX4
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Reflection.DefaultMember("Apply")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("AE5D10C1-0EF4-4FB4-A62E-BD5637F8F10C")]
     public interface IDimsFilter
     {
@@ -600,7 +600,7 @@ namespace CCubeX4
     /// read.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("96132467-91B1-445E-8586-6FCF8AFA539D")]
     public interface IExtendedAttributes
     {

@@ -8,12 +8,12 @@ namespace CCubeX4
 
 
     /// <summary>
-    /// TypeLibType 4160 marks a dual, dispatchable interface, so each member is reachable both
+    /// TypeLibType FDual | FDispatchable marks a dual, dispatchable interface, so each member is reachable both
     /// through its vtable slot and through its DispId.
     /// </summary>
     [ComImport()]
     [Guid("02ACC5EF-AE77-4DA4-BACB-DCB960D3EA33")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IFactsHeadingSettings : IGridElementStyle
     {
         /// <summary>
@@ -80,7 +80,7 @@ namespace CCubeX4
 
     [ComImport()]
     [Guid("A07F7603-DC52-4780-BED6-A47BBAF8AC3A")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IFactsListSettings : IGridElementStyle
     {
         /// <summary>
@@ -161,7 +161,7 @@ namespace CCubeX4
     /// </summary>
     [ComImport()]
     [Guid("0D4D9888-02C9-447E-A376-0EC225B7269A")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IField : IExtendedAttributes
     {
         [DispId(8)]
@@ -217,17 +217,17 @@ namespace CCubeX4
 
     [ComImport()]
     [Guid("F0E2DCE6-4738-48BD-ABB8-7D5A76A3EB7E")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IFields : IEnumerable
     {
         /// <summary>
         /// DispId -4 is the standard new-enum member. The custom marshaler turns the returned
-        /// IEnumVARIANT into an IEnumerator, so foreach works over the collection. TypeLibFunc(1)
+        /// IEnumVARIANT into an IEnumerator, so foreach works over the collection. TypeLibFunc FRestricted
         /// marks it as restricted, which hides it from scripting clients.
         /// </summary>
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         IEnumerator GetEnumerator();
         [DispId(1)]
         int Count
@@ -253,7 +253,7 @@ namespace CCubeX4
 
     [ComImport()]
     [Guid("0838A0D6-3D64-49E7-BB50-0EDB13FE8BD3")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IFormulaStyleRule : IStyleRule
     {
         /// <summary>
@@ -314,7 +314,7 @@ namespace CCubeX4
     [ComImport()]
     [Guid("070E51F7-FC68-4F9A-AABB-6A1C53F79B7F")]
     [DefaultMember("Frame")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGridArea
     {
         [DispId(0)]
@@ -409,7 +409,7 @@ namespace CCubeX4
     [DefaultMember("GetSectionStart")]
     [ComImport()]
     [Guid("6587A1B3-B593-463A-928B-09991D664E33")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGridAxis
     {
         [DispId(0)]

@@ -12,7 +12,7 @@ namespace CCubeX4
         /// DispId -4 is the standard DISPID_NEWENUM; the custom marshaler turns the returned
         /// IEnumVARIANT into an IEnumerator so foreach works.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short)1)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
         [DispId(1)]

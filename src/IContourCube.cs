@@ -12,7 +12,7 @@ namespace CCubeX4
     /// changing a DispId or reordering members breaks calls into the component.
     /// </summary>
     [Guid("0B1696C1-C4E2-4649-BC25-44BA2846717E")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IContourCube : IExtendedAttributes
     {
@@ -133,19 +133,19 @@ namespace CCubeX4
         }
         
         /// <summary>
-        /// TypeLibFunc 1024 marks the SQL property as hidden in the type library; it is still
+        /// TypeLibFunc FNonBrowsable keeps the SQL property out of property browsers; it is still
         /// callable from managed code.
         /// </summary>
         [DispId(41)]
         string SQL
         {
             [DispId(41)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [DispId(41)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]

@@ -10,7 +10,7 @@ namespace CCubeX4
     /// further datapoints, so a tree can be walked without going back to the cube.
     /// </summary>
     [Guid("E1C0A8CF-B846-4C54-9A8C-EC0C59808CFA")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IContourDatapoint
     {

@@ -12,7 +12,7 @@ namespace CCubeX4
     /// </summary>
     [Guid("B79351C7-2C46-416D-91E5-6E63AD917C1D")]
     [DefaultMember("Begin")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IContourExtent
     {

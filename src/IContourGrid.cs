@@ -9,7 +9,7 @@ namespace CCubeX4
     /// the DispId on each member, so changing a DispId breaks binding even if the name stays the
     /// same.
     /// </summary>
-    [ComImport, Guid("80117491-79D2-43E3-AF1B-E8AF851ED3EF"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("80117491-79D2-43E3-AF1B-E8AF851ED3EF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IContourGrid : IContourView
     {
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

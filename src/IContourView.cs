@@ -9,7 +9,7 @@ namespace CCubeX4
     /// OnFactStateChanged hands one over. The extended-attribute members come first, as in every
     /// interface derived from IExtendedAttributes.
     /// </summary>
-    [ComImport, Guid("EFD1D6A7-10E7-4FFC-80CB-4862D649BF81"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("EFD1D6A7-10E7-4FFC-80CB-4862D649BF81"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IContourView : IExtendedAttributes
     {
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

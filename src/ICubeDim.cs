@@ -7,7 +7,7 @@ namespace CCubeX4 {
     /// A dimension field of the cube. It repeats all ICubeField members, as ICubeFact does, and
     /// adds none of its own.
     /// </summary>
-    [ComImport, TypeLibType(0x1040), Guid("A2F6BE8E-A220-44FE-8F1D-E481FF1254B2")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A2F6BE8E-A220-44FE-8F1D-E481FF1254B2")]
     public interface ICubeDim : ICubeField {
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
         new bool HasExtendedAttributes();

@@ -8,7 +8,7 @@ namespace CCubeX4
     /// Base of the style rules. ICellTypeStyleRule, IFormulaStyleRule and IRankStyleRule restate
     /// these three members first, with the same DispIds.
     /// </summary>
-    [ComImport, Guid("E26FD84E-CA44-45F3-9875-AEDA14D8C422"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("E26FD84E-CA44-45F3-9875-AEDA14D8C422"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IStyleRule
     {
         [DispId(17)]

@@ -6,11 +6,11 @@ namespace CCubeX4
     
     
     /// <summary>
-    /// TypeLibType 4160 combines dual (64) and dispatchable (4096), so members can be called either
+    /// TypeLibType combines FDual and FDispatchable, so members can be called either
     /// through the vtable or through IDispatch by DispId. The declaration order of members must
     /// match the type library's vtable order; reordering breaks early-bound calls.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("A49A9360-F20F-4963-92EF-6B363AE8AD51")]
     [ComImport()]
     public interface IInactiveDimTitleSettings : IGridElementStyle
@@ -96,7 +96,7 @@ namespace CCubeX4
         #endregion
     }
     
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("68DA5553-9072-4E70-971B-047D09F6E7E5")]
     [ComImport()]
     public interface IMapping : System.Collections.IEnumerable
@@ -105,14 +105,14 @@ namespace CCubeX4
         #region IMapping
         /// <summary>
         /// COM enumeration uses DISPID_NEWENUM (-4); the custom marshaler wraps the returned
-        /// IEnumVARIANT so foreach over this interface works from .NET. TypeLibFunc(1) marks it
+        /// IEnumVARIANT so foreach over this interface works from .NET. TypeLibFunc FRestricted marks it
         /// restricted, hiding it from type-library browsers, not from callers.
         /// </summary>
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -172,7 +172,7 @@ namespace CCubeX4
     /// Interface for a data cube whose loading runs apart from the caller: Loading, StopLoading and
     /// Wait4Loading only make sense while or after a load is in progress.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("1EAC9BB1-C12F-4D87-BC28-DD83E25940B2")]
     [ComImport()]
     public interface IMicrocube
@@ -253,7 +253,7 @@ namespace CCubeX4
     /// Rule that styles cells whose value falls between LowerBound and UpperBound; the two Included
     /// flags decide whether each endpoint itself matches.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("90F8C59A-09E9-491A-9637-F11847639FFD")]
     [ComImport()]
     public interface IRangeStyleRule : ICellTypeStyleRule
@@ -350,18 +350,18 @@ namespace CCubeX4
         }
         
         /// <summary>
-        /// TypeLibFunc 64 marks these as hidden members in the type library; they are still
+        /// TypeLibFunc FHidden marks these as hidden members in the type library; they are still
         /// callable from managed code.
         /// </summary>
         [DispId(43)]
         TxCollapseStates AllowCollapsed
         {
             [DispId(43)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             get;
             [DispId(43)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             set;
@@ -371,11 +371,11 @@ namespace CCubeX4
         TxCollapseStates DisallowCollapsed
         {
             [DispId(44)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             get;
             [DispId(44)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             set;
@@ -439,7 +439,7 @@ namespace CCubeX4
     /// Rule that styles cells by their rank; RankUp and RankDown are separate flags rather than a
     /// single direction value.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("1470932D-C7B7-452A-8B12-48C59DA90B1B")]
     [ComImport()]
     public interface IRankStyleRule : IStyleRule
@@ -497,7 +497,7 @@ namespace CCubeX4
     /// Page settings for PDF reports. PageHeight and PageWidth carry their own DispIds apart from
     /// PageSize, so explicit dimensions and the named size are set through different members.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("4FEA279A-09B5-40B3-B46B-667EC8A1F288")]
     [ComImport()]
     public interface IReportPDFSettings

@@ -4,10 +4,10 @@ namespace CCubeX4 {
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// Flags 4160 mark the interface dispatchable and dual, so members are reached through their
+	/// The FDual and FDispatchable flags mark the interface dispatchable and dual, so members are reached through their
 	/// DispId values; the order of members matters less than keeping each DispId unchanged.
 	/// </summary>
-	[ComImport(), Guid("2428FE97-C975-4FBD-A590-EAA618CA7A9D"), TypeLibType((short)4160)]
+	[ComImport(), Guid("2428FE97-C975-4FBD-A590-EAA618CA7A9D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 
 	public interface IViewFacts: System.Collections.IEnumerable
 	{
@@ -16,7 +16,7 @@ namespace CCubeX4 {
 		/// marshaler wraps the component's IEnumVARIANT as a managed IEnumerator, so this signature
 		/// must stay as is for foreach to work.
 		/// </summary>
-		[DispId(-4)][TypeLibFunc((short)1)]
+		[DispId(-4)][TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 
@@ -612,7 +612,7 @@ namespace CCubeX4 {
 		/// xfam_FORMULA and xfam_MODIFIER both equal 4096, the base of the xfam_ range; xfam_COUNT
 		/// is 4097 = 4096 + 1. The xfaa_ values 1..4 sit in a separate low range.
 		/// </summary>
-		[System.Runtime.InteropServices.TypeLibVarAttribute((short)64)]
+		[System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		xfam_MODIFIER = 4096,
 	}
 
