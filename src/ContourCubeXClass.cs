@@ -108,7 +108,7 @@ namespace CCubeX4
         /// sent when it is omitted.
         /// </summary>
         [DispId(0x85)]
-        public virtual extern void SearchDimValue([In, Optional, DefaultParameterValue((string)""), MarshalAs(UnmanagedType.Struct)] object ViewDim);
+        public virtual extern void SearchDimValue([In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.Struct)] object ViewDim);
         [DispId(0x86)]
         public virtual extern void SetCurrentCell([In] int Col, [In] int Row);
         [DispId(0x8e)]
