@@ -4,7 +4,7 @@ namespace CCubeX4 {
     /// <summary>
     /// Member order in every ComImport interface here fixes its vtable slots, so reordering,
     /// inserting or removing a member shifts every later call onto the wrong native method.
-    /// TypeLibType FDual | FDispatchable (dual and dispatchable), so each member can be reached
+    /// TypeLibType FDual | FDispatchable makes it dual and dispatchable, so each member can be reached
     /// both through the vtable and through IDispatch by its DispId.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
